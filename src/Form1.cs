@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -334,6 +335,57 @@ namespace AlriDor
         internal virtual Label Label2 { get; set; }
         internal virtual Label Label3 { get; set; }
         internal virtual Label Label4 { get; set; }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            Label3.Text = Environment.UserName;
+            Label4.Text = DateTime.Today.ToShortDateString();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            Hide();
+            My.MyProject.Forms.FpsBoostForm.Show();
+        }
+
+        private void Button1_Click_1(object sender, EventArgs e)
+        {
+            string windir = Environment.GetEnvironmentVariable("windir");
+            FpsBoostForm.DeleteContents(Environment.GetEnvironmentVariable("TEMP"));
+            FpsBoostForm.DeleteContents(Path.Combine(windir, "Temp"));
+            FpsBoostForm.DeleteContents(Path.Combine(windir, "Prefetch"));
+            FpsBoostForm.EmptyRecycleBin();
+        }
+
+        private void Button2_Click_1(object sender, EventArgs e)
+        {
+            Process.Start("https://www.instagram.com/");
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(string.Join(Environment.NewLine,
+                "AlriDor " + Label1.Text,
+                "Fps Boost: opens the Fps Boost window (Temp Delete, Recycle clear, All Delete).",
+                "Fps Boost x4: clears the temp folder, Windows' Temp and Prefetch folders and the recycle bin.",
+                "Close service: stops SysMain, WSearch, DiagTrack and Spooler.",
+                "Instagram: opens Instagram.",
+                "Update: opens the download page."), "Information");
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://media.example/");
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            foreach (string service in new[] { "SysMain", "WSearch", "DiagTrack", "Spooler" })
+            {
+                var info = new ProcessStartInfo("sc", "stop " + service) { CreateNoWindow = true, UseShellExecute = false };
+                Process.Start(info).WaitForExit();
+            }
+        }
 
         private void Timer1_Tick(object sender, EventArgs e)
         {

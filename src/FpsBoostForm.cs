@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AlriDor {
@@ -23,6 +24,42 @@ namespace AlriDor {
         }
 
         private void FpsBoostForm_Load(object sender, EventArgs e) {
+        }
+
+        private void fps_Click(object sender, EventArgs e) {
+            DeleteContents(Environment.GetEnvironmentVariable("TEMP"));
+        }
+
+        private void Button2_Click(object sender, EventArgs e) {
+            EmptyRecycleBin();
+        }
+
+        private void Button3_Click(object sender, EventArgs e) {
+            this.fps_Click(sender, e);
+            this.Button2_Click(sender, e);
+        }
+
+        // Deletes the files and folders inside the folder, skipping what is in use or can't be
+        // deleted; the folder itself stays.
+        internal static void DeleteContents(string folder) {
+            if (!Directory.Exists(folder))
+                return;
+            foreach (FileSystemInfo entry in new DirectoryInfo(folder).GetFileSystemInfos()) {
+                try {
+                    if (entry is DirectoryInfo directory)
+                        directory.Delete(true);
+                    else
+                        entry.Delete();
+                } catch (IOException) {
+                } catch (UnauthorizedAccessException) {
+                }
+            }
+        }
+
+        internal static void EmptyRecycleBin() {
+            string root = "";
+            SHEmptyRecycleBin(0, ref root, SHERB_NOCONFIRMATION + SHERB_NOPROGRESSUI);
+            SHUpdateRecycleBinIcon();
         }
     }
 }
