@@ -40,28 +40,21 @@ namespace AlriDor.Tests {
             }
         }
 
-        private static FpsBoostForm ShownBoostForm() {
-            FpsBoostForm form = MyProject.Forms.FpsBoostForm;
-            form.Show();
-            return form;
-        }
-
-        private static Form1 ShownMainForm() {
-            Form1 form = MyProject.Forms.Form1;
+        private static T Shown<T>(T form) where T : Form {
             form.Show();
             return form;
         }
 
         [Fact]
         public void LoadShowsUserAndDate() {
-            Form1 form = ShownMainForm();
+            Form1 form = Shown(MyProject.Forms.Form1);
             Assert.Equal(Environment.UserName, form.Label3.Text);
             Assert.Equal(DateTime.Today.ToShortDateString(), form.Label4.Text);
         }
 
         [Fact]
         public void FpsBoostOpensBoostWindowAndBackButtonReturns() {
-            Form1 main = ShownMainForm();
+            Form1 main = Shown(MyProject.Forms.Form1);
             main.fps.PerformClick();
             Assert.False(main.Visible);
             Assert.True(MyProject.Forms.FpsBoostForm.Visible);
@@ -74,7 +67,7 @@ namespace AlriDor.Tests {
         [Fact]
         public void TempDeleteEmptiesTempFolderAndKeepsIt() {
             Fill(this.temp);
-            ShownBoostForm().TempDeleteButton.PerformClick();
+            Shown(MyProject.Forms.FpsBoostForm).TempDeleteButton.PerformClick();
             AssertEmptied(this.temp);
         }
 
@@ -82,7 +75,7 @@ namespace AlriDor.Tests {
         public void RecycleClearEmptiesTrash() {
             Fill(Path.Combine(this.trash, "files"));
             Fill(Path.Combine(this.trash, "info"));
-            ShownBoostForm().Button2.PerformClick();
+            Shown(MyProject.Forms.FpsBoostForm).Button2.PerformClick();
             AssertEmptied(Path.Combine(this.trash, "files"), Path.Combine(this.trash, "info"));
         }
 
@@ -90,7 +83,7 @@ namespace AlriDor.Tests {
         public void AllDeleteEmptiesTempAndTrash() {
             Fill(this.temp);
             Fill(Path.Combine(this.trash, "files"));
-            ShownBoostForm().Button3.PerformClick();
+            Shown(MyProject.Forms.FpsBoostForm).Button3.PerformClick();
             AssertEmptied(this.temp, Path.Combine(this.trash, "files"));
         }
 
@@ -99,13 +92,13 @@ namespace AlriDor.Tests {
             string[] folders = { this.temp, Path.Combine(this.windir, "Temp"), Path.Combine(this.windir, "Prefetch"), Path.Combine(this.trash, "files") };
             foreach (string folder in folders)
                 Fill(folder);
-            ShownMainForm().Button1.PerformClick();
+            Shown(MyProject.Forms.Form1).Button1.PerformClick();
             AssertEmptied(folders);
         }
 
         [Fact]
         public void CloseServiceStopsEachService() {
-            ShownMainForm().Button5.PerformClick();
+            Shown(MyProject.Forms.Form1).Button5.PerformClick();
             Assert.Equal(new[] { "stop SysMain", "stop WSearch", "stop DiagTrack", "stop Spooler" },
                 File.ReadAllLines(Path.Combine(this.scratch, "sc.log")));
         }
@@ -123,7 +116,7 @@ namespace AlriDor.Tests {
                 box.Close();
             };
             timer.Start();
-            ShownMainForm().Button3.PerformClick();
+            Shown(MyProject.Forms.Form1).Button3.PerformClick();
             Assert.StartsWith("AlriDor 3.0", text);
             Assert.Contains("Close service", text);
         }
